@@ -1,0 +1,1 @@
+<%@ Application Inherits="Banner.MvcApplication" Language="C#" %>
