@@ -1,5 +1,7 @@
 #pragma warning disable 1591
 
+[assembly: global::System.Data.Objects.DataClasses.EdmSchemaAttribute()]
+
 namespace Banner.Models
 {
     #region Contexts
