@@ -2,7 +2,7 @@
 # Installs what is missing, builds everything, starts PostgreSQL and creates the database, its user and its tables.
 set -e
 cd "$(dirname "$0")"
-if ! command -v mono fastcgi-mono-server4 nginx monodis pg_ctlcluster curl >/dev/null; then
+if ! which mono fastcgi-mono-server4 nginx monodis pg_ctlcluster curl > /dev/null; then
     apt-get update -q
     DEBIAN_FRONTEND=noninteractive apt-get install -y -q mono-complete mono-fastcgi-server4 nginx-light postgresql curl
 fi

@@ -91,8 +91,12 @@ grid_screens_name_their_list_and_update() {
         get "${screen%:*}" | tr -d '\n' | grep -q "url: \"/$controller/List\".*editurl: \"/$controller/Update\"" || return 1
     done
 }
+error_page_shows_when_an_action_fails() {
+    get PageGroup/List | grep -q "Sorry, an error occurred while processing your request."
+}
 check banner_screen_lists_the_groups_in_name_order
 check grid_screens_name_their_list_and_update
+check error_page_shows_when_an_action_fails
 
 # The user-security model
 example_adds_and_lists_users() {
