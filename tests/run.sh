@@ -1,5 +1,5 @@
 #!/usr/bin/env bash
-# Builds and starts the site, then drives it over HTTP as a browser would. It empties the database's tables first.
+# Builds and starts the site, drives it over HTTP as a browser would, and stops it. It empties the database's tables first.
 cd "$(dirname "$0")/.."
 export PORT=${PORT:-8080}
 ./start.sh > /dev/null || { echo "0 passed, 1 failed"; exit 1; }
@@ -107,5 +107,6 @@ example_adds_and_lists_users() {
 check example_adds_and_lists_users
 
 rm -f "$jar"
+kill "$(cat run/fastcgi.pid)" "$(cat run/nginx.pid)"
 echo "$passed passed, $failed failed"
 [ "$failed" = 0 ]
