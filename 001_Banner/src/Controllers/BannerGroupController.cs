@@ -132,7 +132,14 @@ namespace Banner.Controllers
 
         //***** Variables and Functions *******//
 
-        static BannerEntities BannerDB = null;
+        BannerEntities BannerDB = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+                BannerDB.Dispose();
+            base.Dispose(disposing);
+        }
 
 
     }

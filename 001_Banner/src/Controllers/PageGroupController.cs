@@ -147,7 +147,7 @@ namespace Banner.Controllers
 
 
         //***** Utilities *******//
-        private static List<SelectListItem> PageGroups()
+        private List<SelectListItem> PageGroups()
         {
             var r = from c in BannerDB.tblPageGroups.AsEnumerable()
                     orderby c.Name
@@ -159,7 +159,7 @@ namespace Banner.Controllers
             return r.ToList();
         }
 
-        private static List<SelectListItem> BannerGroups()
+        private List<SelectListItem> BannerGroups()
         {
             var r = from c in BannerDB.tblBannerGroups.AsEnumerable()
                     orderby c.Name
@@ -173,7 +173,14 @@ namespace Banner.Controllers
 
         //***** Variables and Functions *******//
 
-        static BannerEntities BannerDB = null;
+        BannerEntities BannerDB = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+                BannerDB.Dispose();
+            base.Dispose(disposing);
+        }
 
     }
 }
