@@ -13,7 +13,7 @@ CREATE TABLE IF NOT EXISTS "tblPageGroup" (
     "Name" varchar(500) NOT NULL,
     "StartDate" timestamp,
     "EndDate" timestamp,
-    "PageURL" varchar(500) NOT NULL,
+    "PageURL" varchar(500),
     "Description" varchar(500),
     "CreatedBy" varchar(500) NOT NULL,
     "CreatedDate" timestamp NOT NULL

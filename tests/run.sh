@@ -82,7 +82,8 @@ check deleting_a_used_group_fails_and_keeps_it
 
 # Screens
 banner_screen_lists_the_groups_in_name_order() {
-    get PageGroup/Banner | tr -d '\n' | grep -q '<option value="2">About - /about</option><option value="1">Home - /home</option><option value="3">News - /news</option>.*<option value="1">Header</option><option value="2">Side</option>'
+    post PageGroup/Update "oper=add&PageGroupId=_empty&Name=Blank&StartDate=&EndDate=&PageURL=&Description=" > /dev/null &&
+    get PageGroup/Banner | tr -d '\n' | grep -q '<option value="2">About - /about</option><option value="5">Blank</option><option value="1">Home - /home</option><option value="3">News - /news</option>.*<option value="1">Header</option><option value="2">Side</option>'
 }
 grid_screens_name_their_list_and_update() {
     local screen controller

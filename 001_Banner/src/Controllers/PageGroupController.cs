@@ -153,7 +153,7 @@ namespace Banner.Controllers
                     orderby c.Name
                     select new SelectListItem
                     {
-                        Text = (string.IsNullOrEmpty(c.PageURL.Trim()) == false) ? c.Name + " - " + c.PageURL : c.Name,
+                        Text = (string.IsNullOrWhiteSpace(c.PageURL) == false) ? c.Name + " - " + c.PageURL : c.Name,
                         Value = c.PageGroupId.ToString().Trim()
                     };
             return r.ToList();

@@ -221,7 +221,7 @@ namespace Banner.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String PageURL
         {
@@ -232,7 +232,7 @@ namespace Banner.Models
             set
             {
                 ReportPropertyChanging("PageURL");
-                _PageURL = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _PageURL = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("PageURL");
             }
         }
