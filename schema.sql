@@ -1,4 +1,4 @@
--- The tables of the banner model (001_Banner) and the CMS's user-security table tblSID (002_BannerModels),
+-- The tables of the banner model (Banner) and the CMS's user-security table tblSID (BannerModels),
 -- which stands in for the CMS's own database.
 CREATE TABLE IF NOT EXISTS "tblBannerGroup" (
     "BannerGroupId" serial PRIMARY KEY,

@@ -6,7 +6,7 @@ if ! which mono fastcgi-mono-server4 nginx monodis pg_ctlcluster curl > /dev/nul
     apt-get update -q
     DEBIAN_FRONTEND=noninteractive apt-get install -y -q mono-complete mono-fastcgi-server4 nginx-light postgresql curl
 fi
-(cd 001_Banner && npm install --no-audit --no-fund --silent)
+(cd Banner && npm install --no-audit --no-fund --silent)
 dotnet build Banner.slnx -nologo -v q
 service postgresql start >/dev/null
 sql() { su postgres -c "psql -q -tA -c \"$1\""; }

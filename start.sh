@@ -27,7 +27,7 @@ http {
   }
 }
 CONF
-setsid fastcgi-mono-server4 /applications=/:"$PWD/001_Banner" /socket=tcp:127.0.0.1:$((PORT + 1)) > run/fastcgi.log 2>&1 < /dev/null &
+setsid fastcgi-mono-server4 /applications=/:"$PWD/Banner" /socket=tcp:127.0.0.1:$((PORT + 1)) > run/fastcgi.log 2>&1 < /dev/null &
 echo $! > run/fastcgi.pid
 nginx -c "$PWD/run/nginx.conf"
 for i in $(seq 60); do

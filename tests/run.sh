@@ -101,7 +101,7 @@ check error_page_shows_when_an_action_fails
 
 # The user-security model
 example_adds_and_lists_users() {
-    local example="mono 002_BannerModels/example/bin/UserSecurityExample.exe"
+    local example="mono BannerModels/example/bin/UserSecurityExample.exe"
     $example alice 1 true 0 10 0 0 1 255 255 255 0 > /dev/null &&
     [ "$($example bob 2 false 3 127 0 0 1 255 0 0 0 | sort | tr '\n' ' ')" = "alice bob " ]
 }
