@@ -24,13 +24,13 @@ namespace Banner.Controllers
         }
 
         [HttpPost]
-        public ActionResult LogOn(Banner.Models.LogOnModel userDate)
+        public ActionResult LogOn(Banner.Models.LogOnModel model)
         {
             if (ModelState.IsValid)
             {
-                if(FormsAuthentication.Authenticate(userDate.UserName.Trim().ToLower(), userDate.Password.Trim()))
+                if(FormsAuthentication.Authenticate(model.UserName.Trim().ToLower(), model.Password.Trim()))
                 {
-                    FormsAuthentication.SetAuthCookie(userDate.UserName, false);
+                    FormsAuthentication.SetAuthCookie(model.UserName, false);
 
                     return RedirectToAction("PageGroup", "PageGroup");
                 }
@@ -43,7 +43,7 @@ namespace Banner.Controllers
             }
 
             // If we got this far, something failed, redisplay form
-            return View(userDate);
+            return View(model);
         }
 
         public ActionResult SignOut()

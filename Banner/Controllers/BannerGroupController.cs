@@ -45,15 +45,14 @@ namespace Banner.Controllers
             pagedPredicate = string.Format("it.{0} {1}", sortColumn, sortOrder);
 
            
-            var r = BannerDB.tblBannerGroups;
 
             BannerDB.Connection.Close();
-            int pageIndex = Convert.ToInt32(page) - 1;
+            int pageIndex = page - 1;
             int pageSize = rows;
             int totalRecords =  BannerDB.tblBannerGroups.Count() ;
 
             int totalPages = (int)Math.Ceiling((float)totalRecords / (float)pageSize);
-            IEnumerable<tblBannerGroup> data2 = r.OrderBy(pagedPredicate).Skip(pageIndex * pageSize).Take(pageSize);
+            IEnumerable<tblBannerGroup> groups = BannerDB.tblBannerGroups.OrderBy(pagedPredicate).Skip(pageIndex * pageSize).Take(pageSize);
 
             var jsonData = new
             {
@@ -61,7 +60,7 @@ namespace Banner.Controllers
                 page,
                 records = totalRecords,
 
-                rows = (from data in data2
+                rows = (from data in groups
                         select new
                         {
                             i = data.BannerGroupId.ToString(),
@@ -78,12 +77,11 @@ namespace Banner.Controllers
         }
 
 
-        public ActionResult Update(Banner.Models.tblBannerGroup viewModel, string oper)
+        public ActionResult Update(Banner.Models.tblBannerGroup data, string oper)
         {
   
             string errorMessage = string.Empty;
 
-            var data = viewModel;
              // Store changes
 
             

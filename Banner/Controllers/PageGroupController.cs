@@ -57,16 +57,15 @@ namespace Banner.Controllers
 
             pagedPredicate = string.Format("it.{0} {1}", sortColumn, sortOrder);
 
-            var r = BannerDB.tblPageGroups;
 
 
             BannerDB.Connection.Close();
-            int pageIndex = Convert.ToInt32(page) - 1;
+            int pageIndex = page - 1;
             int pageSize = rows;
             int totalRecords = BannerDB.tblPageGroups.Count();
 
             int totalPages = (int)Math.Ceiling((float)totalRecords / (float)pageSize);
-            IEnumerable<tblPageGroup> data2 = r.OrderBy(pagedPredicate).Skip(pageIndex * pageSize).Take(pageSize);
+            IEnumerable<tblPageGroup> groups = BannerDB.tblPageGroups.OrderBy(pagedPredicate).Skip(pageIndex * pageSize).Take(pageSize);
 
             var jsonData = new
             {
@@ -74,7 +73,7 @@ namespace Banner.Controllers
                 page,
                 records = totalRecords,
 
-                rows = (from data in data2
+                rows = (from data in groups
                         select new
                         {
                             i = data.PageGroupId.ToString(),
@@ -94,9 +93,8 @@ namespace Banner.Controllers
 
         }
 
-        public ActionResult Update(Banner.Models.tblPageGroup viewModel, string oper)
+        public ActionResult Update(Banner.Models.tblPageGroup data, string oper)
         {
-            var data = viewModel;
             string errorMessage = string.Empty;
             // Store changes
             try
