@@ -10,11 +10,11 @@ namespace Banner.Example
     {
         static void Main(string[] args)
         {
-            var n = args.Skip(4).Select(short.Parse).ToArray();
+            var ipParts = args.Skip(4).Select(short.Parse).ToArray();
             using (var users = new EPIServerUserAccess())
             {
                 users.AddTotblSIDs(tblSID.CreatetblSID(0, args[0], int.Parse(args[1]), bool.Parse(args[2]), int.Parse(args[3]),
-                    n[0], n[1], n[2], n[3], n[4], n[5], n[6], n[7]));
+                    ipParts[0], ipParts[1], ipParts[2], ipParts[3], ipParts[4], ipParts[5], ipParts[6], ipParts[7]));
                 users.SaveChanges();
                 foreach (var user in users.tblSIDs)
                     Console.WriteLine(user.Name);
